@@ -1,0 +1,16 @@
+using UnityEngine;
+using TMPro;
+
+public class DropdownSample : MonoBehaviour
+{
+    [SerializeField] private TextMeshProUGUI text;
+    [SerializeField] private TMP_Dropdown dropdownWithoutPlaceholder, dropdownWithPlaceholder;
+
+    public void OnButtonClick()
+    {
+        // Only the placeholder dropdown is checked, since it reports -1 while nothing is selected.
+        text.text = dropdownWithPlaceholder.value > -1
+            ? $"Selected values:\n{dropdownWithoutPlaceholder.value.ToString()} - {dropdownWithPlaceholder.value.ToString()}"
+            : "Error: Please make a selection";
+    }
+}
