@@ -95,7 +95,7 @@ namespace UnityEngine
         static readonly Vector2 gravity = new Vector2(0, -9.81f);
         internal static Dictionary<(Collider2D, Collider2D), bool> contacts = new Dictionary<(Collider2D, Collider2D), bool>();
 
-        internal static IEnumerable<Collider2D> Colliders() =>
+        internal static List<Collider2D> Colliders() =>
             World.Live().SelectMany(o => o.components).OfType<Collider2D>().Where(c => c.enabled).ToList();
 
         internal static bool Touch(Collider2D a, Collider2D b) =>
@@ -147,7 +147,7 @@ namespace UnityEngine
                 b.transform.position = new Vector3(moved[b].x, moved[b].y, b.transform.position.z);
             }
 
-            var colliders = Colliders().ToList();
+            var colliders = Colliders();
             foreach (var b in bodies.Where(b => !b.isKinematic))
             {
                 foreach (var c in colliders.Where(c => c.gameObject == b.gameObject && !c.isTrigger))
