@@ -186,13 +186,16 @@ public class PlayerTests : SceneTest
         Host.Step(50);
         Tap(KeyCode.Z);
         Assert.True(animator.GetBool("Punch"));
+        Host.Step(12);
         Assert.False(hitbox.activeSelf);
 
-        Host.Step(14);
+        Host.Step(2);
         Assert.True(hitbox.activeSelf);
         Assert.Equal(new Vector3(1, -4, 0), hitbox.transform.position);
 
-        Host.Step(25);
+        Host.Step(24);
+        Assert.True(animator.GetBool("Punch") && hitbox.activeSelf);
+        Host.Step();
         Assert.False(animator.GetBool("Punch") || hitbox.activeSelf);
     }
 

@@ -167,14 +167,14 @@ public class WorldTests : SceneTest
         Scenes.Block("Ground", new Vector2(6, -4), new Vector2(1, 1));
         var turret = Turret(new Vector2(0, -4));
         var player = Player(new Vector2(-4, -4));
-        foreach (var at in new[] { new Vector2(3, -1), new Vector2(8, -4) })
+        player.GetComponent<Rigidbody2D>().gravityScale = 0;
+        Host.Step(3);
+        foreach (var at in new[] { new Vector2(-4, -4), new Vector2(3, -1), new Vector2(8, -4) })
         {
-            Host.Step(100);
             player.transform.position = at;
+            Host.Step(101);
+            Assert.Empty(Tagged("Bullet"));
         }
-        Host.Step(100);
-
-        Assert.Empty(Tagged("Bullet"));
         Assert.False(turret.GetComponent<Animator>().GetBool("Shooting"));
     }
 
