@@ -15,7 +15,7 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None, Alpha3, DownArrow, Escape, F, LeftArrow, Mouse0, RightArrow, UpArrow, X, Z
+        Alpha3, DownArrow, Escape, F, LeftArrow, Mouse0, RightArrow, UpArrow, X, Z
     }
 
     public static class Input
