@@ -70,7 +70,7 @@ namespace UnityEngine
             foreach (var due in invokes.Where(i => i.frame <= frame).ToList())
             {
                 invokes.Remove(due);
-                if (!due.behaviour.destroyed) due.behaviour.Send(due.method);
+                due.behaviour.Send(due.method);
             }
             Each("LateUpdate");
             foreach (var go in destroyQueue.ToList()) Kill(go);
