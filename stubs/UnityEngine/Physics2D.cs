@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: plain 2D physics with axis-aligned boxes (see shared/ENGINE.md).
+// A stand-in for the Unity engine: plain 2D physics with axis-aligned boxes (layers, bodies, contacts, raycasts; see README.md).
 using System;
 using System.Collections.Generic;
 using System.Linq;
