@@ -100,9 +100,9 @@ public class MovingPlatformScript : MonoBehaviour
 
     private void OnCollisionEnter2D(Collision2D collision)
     {
-        if(activatedOnImpact == true)
+        if(activatedOnImpact == true && _maxSpeed == 0)
         {
-            // Restores the stored speed, starting the platform.
+            // Restores the stored speed once, starting the platform; later collisions leave it.
             _maxSpeed = _speed;
         }
     }

@@ -205,7 +205,7 @@ public class PlayerScript : MonoBehaviour
         {
             // Quarters the upward speed to make short hops when the key is released early.
             _rbody.velocity = new Vector2(_rbody.velocity.x, _rbody.velocity.y / 4);
-            _rbody.totalForce.Set(0, 0);
+            _rbody.totalForce = Vector2.zero;
             _stoppedJump = false;
         }
 

@@ -20,8 +20,6 @@ public class TurretScript : MonoBehaviour
         _animator = GetComponent<Animator>();
 
         _player = GameObject.FindGameObjectWithTag("Player");
-        // Fires a check on spawn, then every two seconds.
-        TryToShoot();
         timeLastChecked = Time.time;
         sightRange = 10;
 
@@ -30,6 +28,10 @@ public class TurretScript : MonoBehaviour
         // Sign is flipped once so Shoot can always negate it; calling Start again would flip it
         // back.
         bulletSpeed = facingRight ? -bulletSpeed : bulletSpeed;
+
+        // Fires a check on spawn, once sightRange and the bullet's direction are set, then every
+        // two seconds.
+        TryToShoot();
     }
 
     // Update is called once per frame

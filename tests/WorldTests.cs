@@ -399,9 +399,15 @@ public class WorldTests : SceneTest
         Host.Step(20);
         Assert.Equal(0, platform.transform.position.x);
 
-        Player(new Vector2(0, 1.5f));
+        var player = Player(new Vector2(0, 1.5f));
         Host.Step(20);
         Assert.True(platform.transform.position.x > 0.2f);
+
+        // Landing again near the end of the track keeps the platform's full speed.
+        while (platform.transform.position.x < 4.7f) Host.Step();
+        player.transform.position = new Vector2(4.7f, 2.5f);
+        Host.Step(100);
+        Assert.Equal(-2, platform.GetComponent<Rigidbody2D>().velocity.x, 3);
     }
 
     [Fact]

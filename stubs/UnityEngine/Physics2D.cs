@@ -32,7 +32,7 @@ namespace UnityEngine
         public float rotation;
 
         public Vector2 position => transform.position;
-        public Vector2 totalForce => force;
+        public Vector2 totalForce { get => force; set => force = value; }
 
         public void AddForce(Vector2 force) => this.force += force;
 
