@@ -23,8 +23,6 @@ namespace UnityEngine
 
     public class Rigidbody2D : Component
     {
-        internal Vector2 force;
-
         public Vector2 velocity;
         public float gravityScale = 1;
         public float mass = 1;
@@ -32,9 +30,9 @@ namespace UnityEngine
         public float rotation;
 
         public Vector2 position => transform.position;
-        public Vector2 totalForce { get => force; set => force = value; }
+        public Vector2 totalForce { get; set; }
 
-        public void AddForce(Vector2 force) => this.force += force;
+        public void AddForce(Vector2 force) => totalForce += force;
 
         public void SetRotation(float angle) => rotation = angle;
     }
@@ -137,8 +135,8 @@ namespace UnityEngine
             var moved = new Dictionary<Rigidbody2D, Vector2>();
             foreach (var b in bodies)
             {
-                if (!b.isKinematic) b.velocity += (gravity * b.gravityScale + b.force / b.mass) * Time.deltaTime;
-                b.force = Vector2.zero;
+                if (!b.isKinematic) b.velocity += (gravity * b.gravityScale + b.totalForce / b.mass) * Time.deltaTime;
+                b.totalForce = Vector2.zero;
                 moved[b] = b.position + b.velocity * Time.deltaTime;
             }
             // Parents are written first, so a parent's move does not carry a child body.
