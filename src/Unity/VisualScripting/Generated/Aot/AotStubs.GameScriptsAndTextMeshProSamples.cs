@@ -22,13 +22,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // operators through reflection, and that alone does not reveal which generic
             // instantiations are needed. The null constructor argument is irrelevant, because only
             // the type has to appear here.
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // This names the typed Invoke overload that takes a target and two Object arguments.
             // The target is default because the operator is static.
-            ret.Invoke(default, arg0, arg1);
+            invoker.Invoke(default, arg0, arg1);
             // Naming the single-argument Invoke overload as well keeps that entry point in the
             // build. Both overloads have to survive because the runtime may call either of them.
-            ret.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -42,9 +42,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This references the inequality operator for the same reason as the equality
             // reference above.
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -61,12 +61,12 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)arg0;
             // The conversion takes one parameter, so the invoker has two type arguments, Object in
             // and bool out. It is not the three-argument form used for the comparison operators.
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // This is the typed single-argument overload for the conversion. The target is again
             // default because the conversion is static.
-            ret.Invoke(default, arg0);
+            invoker.Invoke(default, arg0);
             // Like the comparison stubs, this keeps the other Invoke overload as well.
-            ret.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void ManagerScript_op_Inequality()
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void MovingPlatformScript_op_Equality()
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void MovingPlatformScript_op_Inequality()
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void PlayerScript_op_Equality()
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void PlayerScript_op_Inequality()
@@ -157,18 +157,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void PurpleScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void PurpleScript_op_Equality()
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void PurpleScript_op_Inequality()
@@ -187,18 +187,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // Inequality is kept here separately, since nothing else in this stub references it.
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SceneChangerScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SceneChangerScript_op_Equality()
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SceneChangerScript_op_Inequality()
@@ -216,18 +216,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SpawnManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SpawnManager_op_Equality()
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SpawnManager_op_Inequality()
@@ -245,18 +245,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SwitchScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SwitchScript_op_Equality()
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void SwitchScript_op_Inequality()
@@ -276,18 +276,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same inequality reference, repeated for SwitchScript so its component
             // set stays complete.
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TextEnabler_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TextEnabler_op_Equality()
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TextEnabler_op_Inequality()
@@ -305,18 +305,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TitleManagerScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TitleManagerScript_op_Equality()
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TitleManagerScript_op_Inequality()
@@ -334,18 +334,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TurretScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TurretScript_op_Equality()
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TurretScript_op_Inequality()
@@ -363,18 +363,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UIScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UIScript_op_Equality()
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UIScript_op_Inequality()
@@ -392,18 +392,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UtilityScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UtilityScript_op_Equality()
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void UtilityScript_op_Inequality()
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void ChatController_op_Equality()
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void ChatController_op_Inequality()
@@ -455,18 +455,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void DropdownSample_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void DropdownSample_op_Equality()
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void DropdownSample_op_Inequality()
@@ -484,18 +484,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void EnvMapAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void EnvMapAnimator_op_Equality()
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void EnvMapAnimator_op_Inequality()
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_DigitValidator_op_Equality()
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_DigitValidator_op_Inequality()
@@ -546,18 +546,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
@@ -575,18 +575,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_TextEventHandler_op_Equality()
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_TMP_TextEventHandler_op_Inequality()
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_Examples_Benchmark01_op_Equality()
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] public static void TMPro_Examples_Benchmark01_op_Inequality()
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var ret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ret.Invoke(default, arg0, arg1);
-            ret.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
     }
 }

@@ -27,13 +27,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// closed type here makes the compiler emit code for it ahead of time. The last type
 			// argument is the return type, so the two operands come first and bool last. Null
 			// stands in for the method because only the type has to exist.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Invoke is called through its typed form with two operands.
-			m.Invoke(null, s0, s1);
+			invoker.Invoke(null, s0, s1);
 			// This single-argument call binds to a different Invoke overload, which keeps that
 			// entry point too. Removing either call could strip the form the graph runtime
 			// actually uses.
-			m.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The stub name follows the type the graph references. The body still names only
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)s0;
 			// Only one type argument precedes the result, so this matches a single-operand
 			// function returning bool.
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
@@ -65,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// graph's equality node depends on this operator rather than reference equality, so it
 			// has to survive stripping.
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
@@ -75,18 +75,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
@@ -104,18 +104,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
@@ -133,18 +133,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Equality()
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Inequality()
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Types from engine modules beyond UI, such as physics and video, follow the same
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Equality()
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Inequality()
@@ -196,18 +196,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
@@ -225,18 +225,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
@@ -254,18 +254,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Equality()
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Inequality()
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// From here the stubs cover the game's own script components. Names such as
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The truth check on a component reports false once its object has been destroyed.
 			// Graphs testing whether a boss, enemy or bullet still exists rely on that result.
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void activatorScript_op_Equality()
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void activatorScript_op_Inequality()
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Each component listed needs its own set of stubs. A new script component used in a graph
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BossScript_op_Equality()
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BossScript_op_Inequality()
@@ -353,18 +353,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BoxScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BoxScript_op_Equality()
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BoxScript_op_Inequality()
@@ -382,18 +382,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BulletScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BulletScript_op_Equality()
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void BulletScript_op_Inequality()
@@ -411,18 +411,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void CameraScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void CameraScript_op_Equality()
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void CameraScript_op_Inequality()
@@ -440,18 +440,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ColoredBlockScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ColoredBlockScript_op_Equality()
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ColoredBlockScript_op_Inequality()
@@ -469,18 +469,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ElevatorScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ElevatorScript_op_Equality()
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void ElevatorScript_op_Inequality()
@@ -498,18 +498,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void EnemyScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void EnemyScript_op_Equality()
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void EnemyScript_op_Inequality()
@@ -527,18 +527,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FinalScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FinalScript_op_Equality()
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FinalScript_op_Inequality()
@@ -556,18 +556,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void GameOverSceneScript_op_Implicit()
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void GameOverSceneScript_op_Equality()
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void GameOverSceneScript_op_Inequality()
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The hub stubs match the others. Keeping the three operations together per type makes it
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void HubScript_op_Equality()
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 == s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void HubScript_op_Inequality()
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object s0 = default;
 			UnityEngine.Object s1 = default;
 			_ = s0 != s1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0, s1);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0, s1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This type has only its truth-check stub in this class.
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object s0 = default;
 			_ = (bool)s0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			m.Invoke(null, s0);
-			m.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, s0);
+			invoker.Invoke(null);
 		}
 	}
 }
