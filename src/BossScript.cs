@@ -62,19 +62,19 @@ public class BossScript : MonoBehaviour
             transform.GetChild(1).GetComponent<SpriteRenderer>().color = Color.red;
             if (list.Length < 3)
             {
-                GameObject temp = Instantiate(_cratePrefab);
-                temp.transform.position = new Vector2(0f, 15f);
+                GameObject crate = Instantiate(_cratePrefab);
+                crate.transform.position = new Vector2(0f, 15f);
             }
         }
         else if (bossHealth <= 4 && list.Length < 2)
         {
-            GameObject temp = Instantiate(_cratePrefab);
-            temp.transform.position = new Vector2(0f, 15f);
+            GameObject crate = Instantiate(_cratePrefab);
+            crate.transform.position = new Vector2(0f, 15f);
         }
         else if(list.Length < 1)
         {
-            GameObject temp = Instantiate(_cratePrefab);
-            temp.transform.position = new Vector2(0f, 15f);
+            GameObject crate = Instantiate(_cratePrefab);
+            crate.transform.position = new Vector2(0f, 15f);
         }
 
         // Gravity is switched on 9.5 s after the music starts, so the boss falls in on cue. The
@@ -190,17 +190,17 @@ public class BossScript : MonoBehaviour
             {
                 Destroy(x.gameObject);
             }
-            GameObject temp = Instantiate(_cratePrefab);
-            temp.transform.position = new Vector2(0f, 15f);
+            GameObject crate = Instantiate(_cratePrefab);
+            crate.transform.position = new Vector2(0f, 15f);
             if (bossHealth <= 4)
             {
-                GameObject temp2 = Instantiate(_cratePrefab);
-                temp2.transform.position = new Vector2(-4.5f, 15f);
+                GameObject leftCrate = Instantiate(_cratePrefab);
+                leftCrate.transform.position = new Vector2(-4.5f, 15f);
             }
             if (bossHealth <= 2)
             {
-                GameObject temp2 = Instantiate(_cratePrefab);
-                temp2.transform.position = new Vector2(4.5f, 15f);
+                GameObject rightCrate = Instantiate(_cratePrefab);
+                rightCrate.transform.position = new Vector2(4.5f, 15f);
             }
             _speed += 1f;
             timeSinceDamage = Time.time;

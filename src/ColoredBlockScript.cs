@@ -17,14 +17,14 @@ public class ColoredBlockScript : MonoBehaviour
             foreach (GameObject x in list)
             {
                 x.GetComponent<BoxCollider2D>().enabled = colorTags[color].Item2;
-                float a = 1;
-                // Alpha drops to a quarter when the block becomes solid and goes back up by four
-                // when it does not. Example: alpha 1 becomes 0.25, then 1 again.
+                float alphaDivisor;
+                // Alpha drops to a quarter when the block becomes passable and goes back up by four
+                // when it turns solid. Example: alpha 1 becomes 0.25, then 1 again.
                 if (colorTags[color].Item2)
-                    a = 0.25f;
+                    alphaDivisor = 0.25f;
                 else
-                    a = 4f;
-                x.GetComponent<SpriteRenderer>().color = new Color(x.GetComponent<SpriteRenderer>().color.r, x.GetComponent<SpriteRenderer>().color.g, x.GetComponent<SpriteRenderer>().color.b, x.GetComponent<SpriteRenderer>().color.a / a);
+                    alphaDivisor = 4f;
+                x.GetComponent<SpriteRenderer>().color = new Color(x.GetComponent<SpriteRenderer>().color.r, x.GetComponent<SpriteRenderer>().color.g, x.GetComponent<SpriteRenderer>().color.b, x.GetComponent<SpriteRenderer>().color.a / alphaDivisor);
             }
         }
     }

@@ -78,11 +78,11 @@ public class EnemyScript : MonoBehaviour
     {
         // A hit counts as a stomp if the player is within 0.7 units above the left, middle or
         // right of the enemy.
-        RaycastHit2D rightPlayer = Physics2D.Raycast(new Vector2(transform.position.x - .35f, transform.position.y), Vector2.up, .7f, playerMask);
-        RaycastHit2D leftPlayer = Physics2D.Raycast(new Vector2(transform.position.x + .35f, transform.position.y), Vector2.up, .7f, playerMask);
+        RaycastHit2D leftPlayer = Physics2D.Raycast(new Vector2(transform.position.x - .35f, transform.position.y), Vector2.up, .7f, playerMask);
+        RaycastHit2D rightPlayer = Physics2D.Raycast(new Vector2(transform.position.x + .35f, transform.position.y), Vector2.up, .7f, playerMask);
         RaycastHit2D middlePlayer = Physics2D.Raycast(new Vector2(transform.position.x, transform.position.y), Vector2.up, .7f, playerMask);
 
-        return rightPlayer.collider != null || leftPlayer.collider != null || middlePlayer.collider != null;
+        return leftPlayer.collider != null || rightPlayer.collider != null || middlePlayer.collider != null;
     }
 
     private void OnCollisionEnter2D(Collision2D collision)

@@ -18,11 +18,11 @@ public class PurpleScript : MonoBehaviour
         if(collision.gameObject.tag.Equals("Player"))
         {
             _purpleText.gameObject.SetActive(true);
-            foreach(GameObject gameObject in _purpleBlocks)
+            foreach(GameObject block in _purpleBlocks)
             {
-                gameObject.GetComponent<BoxCollider2D>().enabled = false;
+                block.GetComponent<BoxCollider2D>().enabled = false;
                 // Each entry halves the alpha again, so repeated entries keep fading the blocks.
-                gameObject.GetComponent<SpriteRenderer>().color = new Color(gameObject.GetComponent<SpriteRenderer>().color.r, gameObject.GetComponent<SpriteRenderer>().color.g, gameObject.GetComponent<SpriteRenderer>().color.b, gameObject.GetComponent<SpriteRenderer>().color.a / 2);
+                block.GetComponent<SpriteRenderer>().color = new Color(block.GetComponent<SpriteRenderer>().color.r, block.GetComponent<SpriteRenderer>().color.g, block.GetComponent<SpriteRenderer>().color.b, block.GetComponent<SpriteRenderer>().color.a / 2);
             }
         }
     }

@@ -106,11 +106,11 @@ public class UIScript : MonoBehaviour
     //Changes the color of the hearts based on value of Lives in Player Prefs
     public void updateHearts()
     {
-        int _lifeCount = PlayerPrefs.GetInt("Lives");
+        int lifeCount = PlayerPrefs.GetInt("Lives");
         // Exactly three hearts are updated, so _hearts needs at least three entries.
         for (int i = 1; i <= 3; i++)
         {
-            if (i <= _lifeCount)
+            if (i <= lifeCount)
             {
                 _hearts[i - 1].GetComponent<SpriteRenderer>().color = new Color(255.0f, 255.0f, 255.0f, 200.0f/255.0f);
             }
