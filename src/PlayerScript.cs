@@ -1,9 +1,10 @@
-using Microsoft.Win32;
 using System.Collections.Generic;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
+/// <summary>
+/// Player movement, jumping, gravity flips, pickups and switch interaction.
+/// </summary>
 [RequireComponent(typeof(Rigidbody2D))]
 [RequireComponent(typeof(BoxCollider2D))]
 [RequireComponent(typeof(Animator))]
@@ -11,9 +12,6 @@ using UnityEngine.SceneManagement;
 
 public class PlayerScript : MonoBehaviour
 {
-    /// <summary>
-    /// Player movement, jumping, gravity flips, pickups and switch interaction.
-    /// </summary>
     private ManagerScript _ms;
 
     public float speed;

@@ -25,7 +25,7 @@ public class UtilityScript : MonoBehaviour
         }
 
         //Death Bar object should go slowly upwards by 2 units per second
-        if (CompareTag(("Death Bar")))
+        if (CompareTag("Death Bar"))
         {
             // The bar rises at 2 units per second until y reaches 70, then stops.
             if (_rbody.position.y < 70)
