@@ -25,7 +25,6 @@ namespace UnityEngine
     {
         public Vector2 velocity;
         public float gravityScale = 1;
-        public float mass = 1;
         public bool isKinematic;
         public float rotation;
 
@@ -135,7 +134,7 @@ namespace UnityEngine
             var moved = new Dictionary<Rigidbody2D, Vector2>();
             foreach (var b in bodies)
             {
-                if (!b.isKinematic) b.velocity += (gravity * b.gravityScale + b.totalForce / b.mass) * Time.deltaTime;
+                if (!b.isKinematic) b.velocity += (gravity * b.gravityScale + b.totalForce) * Time.deltaTime;
                 b.totalForce = Vector2.zero;
                 moved[b] = b.position + b.velocity * Time.deltaTime;
             }
